@@ -1,0 +1,6 @@
+namespace Ixtetor.Galralin.FermionXTheme.Management
+{
+    public class UpdateFermionXThemeSettingsDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Ixtetor.Galralin.Modularity;
+
+namespace Ixtetor.Galralin.FermionXTheme.Management
+{
+    public class FermionXThemeManagementApplicationContractsModule : GalralinModule
+    {
+    }
+}
